@@ -30,6 +30,7 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy";
                 formatDayMonthYearSlash = "dd/MM/yyyy";
                 formatMonthDayYearDash = "MM-dd-yyyy";
+                formatMonthDayYearSlash = "MM/dd/yyyy";
                 formatDayMonthYearDot = "dd.MM.yyyy";
                 formatWeekday = "ddd, dd MMM yyyy";
             }
@@ -39,6 +40,7 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy hh:mm tt";
                 formatDayMonthYearSlash = "dd/MM/yyyy hh:mm tt";
                 formatMonthDayYearDash = "MM-dd-yyyy hh:mm tt";
+                formatMonthDayYearSlash = "MM/dd/yyyy hh:mm tt";
                 formatDayMonthYearDot = "dd.MM.yyyy HH:mm";
                 formatWeekday = "ddd, dd MMM yyyy hh:mm tt";
             }
@@ -48,6 +50,7 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy hh:mm:ss";
                 formatDayMonthYearSlash = "dd/MM/yyyy hh:mm:ss";
                 formatMonthDayYearDash = "MM-dd-yyyy hh:mm:ss";
+                formatMonthDayYearSlash = "MM/dd/yyyy hh:mm:ss";
                 formatDayMonthYearDot = "dd.MM.yyyy HH:mm:ss";
                 formatWeekday = "ddd, dd MMM yyyy hh:mm:ss";
             }
@@ -84,6 +87,7 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy (hh:mm tt)";
                 formatDayMonthYearSlash = "dd/MM/yyyy (hh:mm tt)";
                 formatMonthDayYearDash = "MM-dd-yyyy (hh:mm tt)";
+                formatMonthDayYearSlash = "MM/dd/yyyy (hh:mm tt)";
                 formatDayMonthYearDot = "dd.MM.yyyy (HH:mm)";
                 formatWeekday = "ddd, dd MM yyyy (hh:mm tt)";
             }
