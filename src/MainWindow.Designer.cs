@@ -60,6 +60,7 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy hh:mm:ss tt zzz";
                 formatDayMonthYearSlash = "dd/MM/yyyy hh:mm:ss tt zzz";
                 formatMonthDayYearDash = "MM-dd-yyyy hh:mm:ss tt zzz";
+                formatMonthDayYearSlash = "MM/dd/yyyy hh:mm:ss tt zzz";
                 formatDayMonthYearDot = "dd.MM.yyyy HH:mm";
                 formatWeekday = "ddd, dd MM yyyy hh:mm:ss tt zzz";
             }
@@ -69,17 +70,19 @@ namespace EMLConverter
                 formatDayMonthYearDash = "dd-MM-yyyy hh:mm:ss zzz";
                 formatDayMonthYearSlash = "dd/MM/yyyy hh:mm:ss zzz";
                 formatMonthDayYearDash = "MM-dd-yyyy hh:mm:ss zzz";
+                formatMonthDayYearSlash = "MM/dd/yyyy hh:mm:ss zzz";
                 formatDayMonthYearDot = "dd.MM.yyyy HH:mm";
                 formatWeekday = "ddd, dd MM yyyy hh:mm:ss tt zzz";
             }
             else if (c4aa80ee55a00e10c566f63643da7ef89 == 7)
             {
-                formatYearMonthDayDash = "yyyy-MM-ddThh:mm:sstt+HH:mm";
-                formatDayMonthYearDash = "dd-MM-yyyyThh:mm:sstt+HH:mm";
-                formatDayMonthYearSlash = "dd/MM/yyyyThh:mm:sstt+HH:mm";
-                formatMonthDayYearDash = "MM-dd-yyyyThh:mm:sstt+HH:mm";
+                formatYearMonthDayDash = "yyyy-MM-ddThh:mm:ssttzzz";
+                formatDayMonthYearDash = "dd-MM-yyyyThh:mm:ssttzzz";
+                formatDayMonthYearSlash = "dd/MM/yyyyThh:mm:ssttzzz";
+                formatMonthDayYearDash = "MM-dd-yyyyThh:mm:ssttzzz";
+                formatMonthDayYearSlash = "MM/dd/yyyyThh:mm:ssttzzz";
                 formatDayMonthYearDot = "dd.MM.yyyy HH:mm:ss";
-                formatWeekday = "ddd, dd MM yyyyThh:mm:sstt+HH:mm";
+                formatWeekday = "ddd, dd MM yyyyThh:mm:ssttzzz";
             }
             else if (c4aa80ee55a00e10c566f63643da7ef89 == 8)
             {
